@@ -1,0 +1,42 @@
+using System;
+using ActualService;
+using System.ServiceModel;
+using System.ServiceModel.Description;
+using System.ServiceModel.Web;
+
+namespace ServciceHost
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            ServiceHost svr = new ServiceHost(typeof(Service1), new Uri("http://localhost:60011", UriKind.Absolute));  
+            try
+            {
+                svr.AddServiceEndpoint(typeof(IService1), new BasicHttpBinding(), "Service1");                
+                // The empty relative address puts the web endpoint at the base address itself, so
+                // its requests sit beside Service1 rather than under it; WebHttpBehavior is
+                // required for the web binding to dispatch plain HTTP calls.
+                svr.AddServiceEndpoint(typeof(IServicePolicy), new WebHttpBinding(), "")
+                    .Behaviors.Add(new WebHttpBehavior());
+                
+                // HttpGetEnabled lets clients fetch metadata over HTTP GET from the base address.
+                System.ServiceModel.Description.ServiceMetadataBehavior smb = new System.ServiceModel.Description.ServiceMetadataBehavior();                 
+                smb.HttpGetEnabled = true;                 
+                svr.Description.Behaviors.Add(smb); 
+
+                    
+                svr.Open();
+                Console.WriteLine("Press enter to terminate demo service.\r\n");
+                Console.ReadLine();
+                svr.Close();
+            }
+            finally
+            {
+                // Dispose also runs if Open throws, releasing the listening port.
+                if (svr != null)
+                    ((IDisposable)svr).Dispose();
+            }  
+        }
+    }    
+}
