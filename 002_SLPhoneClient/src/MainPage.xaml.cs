@@ -31,9 +31,9 @@ namespace SLPhoneClient
         /// </summary>
         void proxy_GetAllPersonsCompleted(object sender, GetAllPersonsCompletedEventArgs e)
         {
+            listBox1.Items.Clear();
             foreach (Person p in e.Result)
             {
-                // Each completed call appends to the items already in the list.
                 listBox1.Items.Add(String.Format("Name:{0} {1} JobTile: {2}", p.Firstname, p.Lastname, p.JobTitle));
             }
         }
