@@ -14,7 +14,16 @@ namespace ActualServiceForPhone
 
             IService1 channel = factory.CreateChannel();
 
-            IList<Person> persons = channel.GetAllPersons();
+            IList<Person> persons;
+            try
+            {
+                persons = channel.GetAllPersons();
+            }
+            catch
+            {
+                factory.Abort();
+                throw;
+            }
 
             // Closing the factory also closes the channel it created, so the list must already be
             // fully received before this point.

@@ -27,10 +27,16 @@ namespace SLPhoneClient
 
         /// <summary>
         /// Runs on the thread that called GetAllPersonsAsync, which here is the UI thread, so
-        /// listBox1 can be updated directly. Reading e.Result rethrows any failure of the call.
+        /// listBox1 can be updated directly. A failed call is shown and leaves the list as it was,
+        /// since reading e.Result would rethrow it.
         /// </summary>
         void proxy_GetAllPersonsCompleted(object sender, GetAllPersonsCompletedEventArgs e)
         {
+            if (e.Error != null)
+            {
+                MessageBox.Show(e.Error.Message);
+                return;
+            }
             listBox1.Items.Clear();
             foreach (Person p in e.Result)
             {

@@ -20,9 +20,12 @@ namespace ServciceHost
                 svr.AddServiceEndpoint(typeof(IServicePolicy), new WebHttpBinding(), "")
                     .Behaviors.Add(new WebHttpBehavior());
                 
-                // HttpGetEnabled lets clients fetch metadata over HTTP GET from the base address.
+                // HttpGetEnabled lets clients fetch metadata over HTTP GET from /metadata; it and the
+                // help page stay off the base address, where the web endpoint listens.
                 System.ServiceModel.Description.ServiceMetadataBehavior smb = new System.ServiceModel.Description.ServiceMetadataBehavior();                 
                 smb.HttpGetEnabled = true;                 
+                smb.HttpGetUrl = new Uri("metadata", UriKind.Relative);
+                svr.Description.Behaviors.Find<ServiceDebugBehavior>().HttpHelpPageUrl = new Uri("metadata", UriKind.Relative);
                 svr.Description.Behaviors.Add(smb); 
 
                     
